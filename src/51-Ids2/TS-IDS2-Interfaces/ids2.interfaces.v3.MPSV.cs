@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using Telvovio.App.Core;
+using Telvovio.Ids2.Interface.v3xsd;
 
 
 namespace Telvovio.Ids2.Interface.Mvcr

@@ -1,6 +1,6 @@
 namespace Telvovio.Ids2.Interface {
     using Telvovio.General;
-    using Telvovio.Support.DataMessage;
+    using Telvovio.Ids2.Interface.v3xsd_vodz;
     
     
     /// <summary>
@@ -8,13 +8,13 @@ namespace Telvovio.Ids2.Interface {
     /// </summary>
     [ActivatedObject("Telvovio.Ids2.Server.IsdsDmOperationsWs")]
     public interface IGIsdsDmOperationsWs : Telvovio.General.IGObject, IGBaseIsdsInterface {
-        Telvovio.Support.DataMessage.tStatus CreateMessage(Telvovio.Support.DataMessage.tMessageEnvelopeSub dmEnvelope, Telvovio.Support.DataMessage.tFilesArrayDmFile[] dmFiles, out string dmID);
-        Telvovio.Support.DataMessage.tStatus CreateMultipleMessage(Telvovio.Support.DataMessage.tMultipleMessageEnvelopeSub dmEnvelope, Telvovio.Support.DataMessage.tFilesArrayDmFile[] dmFiles, Telvovio.Support.DataMessage.tRecipients[] dmRecipients, out Telvovio.Support.DataMessage.tMStatus[] dmMultipleStatusArray);
-        Telvovio.Support.DataMessage.tStatus MessageDownload(string dmID, out Telvovio.Support.DataMessage.tReturnedMessage dmReturnedMessage);
-        Telvovio.Support.DataMessage.tStatus SignedMessageDownload(string dmID, out byte[] dmSignature);
-        Telvovio.Support.DataMessage.tStatus SignedSentMessageDownload(string dmID, out byte[] dmSignature);
-        Telvovio.Support.DataMessage.tStatus AuthenticateMessage(byte[] message, out System.Nullable<bool> dmAuthResult);
+        Telvovio.Ids2.Interface.v3xsd_vodz.tStatus CreateMessage(Telvovio.Ids2.Interface.v3xsd_vodz.tMessageEnvelopeSub dmEnvelope, Telvovio.Ids2.Interface.v3xsd_vodz.tFilesArrayDmFile[] dmFiles, out string dmID);
+        Telvovio.Ids2.Interface.v3xsd_vodz.tStatus CreateMultipleMessage(Telvovio.Ids2.Interface.v3xsd_vodz.tMultipleMessageEnvelopeSub dmEnvelope, Telvovio.Ids2.Interface.v3xsd_vodz.tFilesArrayDmFile[] dmFiles, Telvovio.Ids2.Interface.v3xsd_vodz.tRecipients[] dmRecipients, out Telvovio.Ids2.Interface.v3xsd_vodz.tMStatus[] dmMultipleStatusArray);
+        Telvovio.Ids2.Interface.v3xsd_vodz.tStatus MessageDownload(string dmID, out Telvovio.Ids2.Interface.v3xsd_vodz.tReturnedMessage dmReturnedMessage);
+        Telvovio.Ids2.Interface.v3xsd_vodz.tStatus SignedMessageDownload(string dmID, out byte[] dmSignature);
+        Telvovio.Ids2.Interface.v3xsd_vodz.tStatus SignedSentMessageDownload(string dmID, out byte[] dmSignature);
+        Telvovio.Ids2.Interface.v3xsd_vodz.tStatus AuthenticateMessage(byte[] message, out System.Nullable<bool> dmAuthResult);
         void DummyOperation(string dummyOperation);
-        Telvovio.Support.DataMessage.tStatus ResignISDSDocument(byte[] dmDoc, out byte[] dmResultDoc, out System.Nullable<System.DateTime> dmValidTo);
+        Telvovio.Ids2.Interface.v3xsd_vodz.tStatus ResignISDSDocument(byte[] dmDoc, out byte[] dmResultDoc, out System.Nullable<System.DateTime> dmValidTo);
     }
 }

@@ -1,5 +1,4 @@
 namespace Telvovio.Ids2.Interface {
-    using Common;
     using Telvovio.Ids2.Interface.Mvcr;
     using Telvovio.General;
     

@@ -1,6 +1,5 @@
 namespace Telvovio.Ids2.Interface {
     using Telvovio.Ids2.Interface.Pds;
-    using Common;
     using Telvovio.General;
     
     

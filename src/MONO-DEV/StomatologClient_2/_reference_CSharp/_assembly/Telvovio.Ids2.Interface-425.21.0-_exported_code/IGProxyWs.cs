@@ -1,6 +1,6 @@
 namespace Telvovio.Ids2.Interface {
-    using Common;
-    using Telvovio.Support.DataMessage;
+    using Telvovio.Ids2.Interface.v3xsd;
+    using Telvovio.Ids2.Interface.v3xsd_vodz;
     using System;
     using System.Collections.Generic;
     using System.Data;

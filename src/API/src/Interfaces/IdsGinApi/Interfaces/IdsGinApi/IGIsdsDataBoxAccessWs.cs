@@ -1,7 +1,7 @@
 namespace Telvovio.Ids2.Interface
 {
     using System.Xml.Serialization;
-    using Telvovio.Support.DataMessage;
+    using Telvovio.Ids2.Interface.v3xsd;
     using Telvovio.General;
 
     /// <summary>

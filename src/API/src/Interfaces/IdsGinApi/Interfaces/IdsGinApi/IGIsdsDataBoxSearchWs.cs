@@ -2,7 +2,7 @@ namespace Telvovio.Ids2.Interface
 {
     using System.Collections.Generic;
     using Telvovio.General;
-    using Telvovio.Support.DataMessage;
+    using Telvovio.Ids2.Interface.v3xsd;
 
     /// <summary>
     /// Definition of IGIsdsDataBoxSearchWs interface

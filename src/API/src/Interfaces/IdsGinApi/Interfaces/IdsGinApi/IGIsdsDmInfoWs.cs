@@ -2,7 +2,7 @@ namespace Telvovio.Ids2.Interface
 {
     using System;
     using Telvovio.General;
-    using Telvovio.Support.DataMessage;
+    using Telvovio.Ids2.Interface.v3xsd_vodz;
 
     /// <summary>
     /// Definition of IGIsdsDmInfoWs interface

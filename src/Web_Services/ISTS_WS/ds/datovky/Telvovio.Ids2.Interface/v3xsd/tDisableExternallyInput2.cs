@@ -9,7 +9,7 @@ namespace Telvovio.Ids2.Interface.v3xsd {
     [System.Xml.Serialization.XmlRootAttribute("DisableDataBoxExternally2", Namespace="http://isds.czechpoint.cz/v20", IsNullable=false)]
     public partial class tDisableExternallyInput2 {
         
-        private tUpdateDBInput2DbID dbIDField;
+        private tIdDBInputAttrsDbID dbIDField;
         
         private System.Nullable<System.DateTime> dbOwnerDisableDateField;
         
@@ -19,7 +19,7 @@ namespace Telvovio.Ids2.Interface.v3xsd {
         
         private string dbExternRefNumberField;
         
-        public tUpdateDBInput2DbID dbID {
+        public tIdDBInputAttrsDbID dbID {
             get {
                 return this.dbIDField;
             }
