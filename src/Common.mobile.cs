@@ -250,6 +250,7 @@ namespace Telvovio.Ids2.Interface
           || type == typeof(string)
           || type == typeof(DateTime)
           || type == typeof(Uri)
+          || type == typeof(System.Globalization.CompareInfo)
           || type.Namespace == "System.Net"
           || type.Namespace == "System.Collections";
       }
@@ -397,6 +398,7 @@ namespace Telvovio.Ids2.Interface
           this.CastObce = xmlElement.SelectSingleNode("CastObce") != null && xmlElement.SelectSingleNode("CastObce").Attributes["hodnota"] != null ? xmlElement.SelectSingleNode("CastObce").Attributes["hodnota"].Value : String.Empty;
           this.MestskaCast = xmlElement.SelectSingleNode("MestskaCast") != null && xmlElement.SelectSingleNode("MestskaCast").Attributes["hodnota"] != null ? xmlElement.SelectSingleNode("MestskaCast").Attributes["hodnota"].Value : String.Empty;
           this.Ulice = xmlElement.SelectSingleNode("Ulice") != null && xmlElement.SelectSingleNode("Ulice").Attributes["hodnota"] != null ? xmlElement.SelectSingleNode("Ulice").Attributes["hodnota"].Value : String.Empty;
+          this.EvidencniCislo = xmlElement.SelectSingleNode("EvidencniCislo") != null && xmlElement.SelectSingleNode("EvidencniCislo").Attributes["hodnota"] != null ? xmlElement.SelectSingleNode("EvidencniCislo").Attributes["hodnota"].Value : String.Empty;
           this.CisloOrientacni = xmlElement.SelectSingleNode("CisloOrientacni") != null && xmlElement.SelectSingleNode("CisloOrientacni").Attributes["hodnota"] != null ? xmlElement.SelectSingleNode("CisloOrientacni").Attributes["hodnota"].Value : String.Empty;
           this.CisloPopisne = xmlElement.SelectSingleNode("CisloPopisne") != null && xmlElement.SelectSingleNode("CisloPopisne").Attributes["hodnota"] != null ? xmlElement.SelectSingleNode("CisloPopisne").Attributes["hodnota"].Value : String.Empty;
           this.Psc = xmlElement.SelectSingleNode("PSC") != null && xmlElement.SelectSingleNode("PSC").Attributes["hodnota"] != null ? xmlElement.SelectSingleNode("PSC").Attributes["hodnota"].Value : String.Empty;
