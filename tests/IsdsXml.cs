@@ -20,15 +20,19 @@ namespace Telvovio.Ids2.Interface.Tests
       }
     }
 
-    public static T Read<T>(string xml)
+    /// <param name="root">koren zpravy, ktera sdili typ s jinou (napr. GetListOfReceivedMessagesResponse)</param>
+    public static T Read<T>(string xml, string root = null)
     {
-      return (T)Read(typeof(T), xml);
+      return (T)Read(typeof(T), xml, root);
     }
 
-    public static object Read(System.Type type, string xml)
+    public static object Read(System.Type type, string xml, string root = null)
     {
+      var serializer = root == null
+        ? new XmlSerializer(type)
+        : new XmlSerializer(type, new XmlRootAttribute(root) { Namespace = Ns.NamespaceName });
       using (var reader = new StringReader(xml))
-        return new XmlSerializer(type).Deserialize(reader);
+        return serializer.Deserialize(reader);
     }
 
     public static T RoundTrip<T>(T value)
