@@ -92,7 +92,7 @@ namespace Telvovio.Ids2.Interface.Tests
               </dmRecord>
             </dmRecords>
             <dmStatus><dmStatusCode>0000</dmStatusCode><dmStatusMessage>OK</dmStatusMessage></dmStatus>
-          </GetListOfReceivedMessagesResponse>", "GetListOfReceivedMessagesResponse");
+          </GetListOfReceivedMessagesResponse>", IsdsXml.Ns + "GetListOfReceivedMessagesResponse");
 
       var records = output.dmRecords.dmRecord;
       Assert.Equal(new[] { 1, 2 }, records.Select(r => r.dmOrdinal));
