@@ -106,6 +106,41 @@ namespace Telvovio.Ids2.Interface.Tests
     }
 
     [Fact]
+    public void UsersAndPdzRecordsParse()
+    {
+      var users = IsdsXml.Read<tGetDBUsers2Output>(
+        @"<GetDataBoxUsers2Response xmlns='http://isds.czechpoint.cz/v20' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance'>
+            <dbUsers>
+              <dbUserInfo AIFOTicket='T1'><aifoIsds>true</aifoIsds><pnGivenNames>Jan</pnGivenNames><pnLastName>Novák</pnLastName>
+                <isdsID>u1</isdsID><userType>PRIMARY_USER</userType><userPrivils>255</userPrivils></dbUserInfo>
+              <dbUserInfo><aifoIsds>false</aifoIsds><pnLastName>Dvořák</pnLastName><userType>ENTRUSTED_USER</userType>
+                <userPrivils xsi:nil='true'/></dbUserInfo>
+            </dbUsers>
+            <dbStatus><dbStatusCode>0000</dbStatusCode><dbStatusMessage>OK</dbStatusMessage></dbStatus>
+          </GetDataBoxUsers2Response>");
+      var user = users.dbUsers.dbUserInfo;
+      Assert.Equal("T1", user[0].AIFOTicket);
+      Assert.True(user[0].aifoIsds);
+      Assert.Equal(255L, user[0].userPrivils);
+      Assert.Equal(tUserType.ENTRUSTED_USER, user[1].userType);
+      Assert.Null(user[1].userPrivils);
+
+      var pdz = IsdsXml.Read<tPDZInfoOutput>(
+        @"<PDZInfoResponse xmlns='http://isds.czechpoint.cz/v20' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance'>
+            <dbPDZRecords>
+              <dbPDZRecord><PDZType>K</PDZType><PDZRecip xsi:nil='true'/><PDZPayer>abc1234</PDZPayer><PDZExpire>2026-12-31T00:00:00</PDZExpire>
+                <PDZCnt>3</PDZCnt><ODZIdent xsi:nil='true'/></dbPDZRecord>
+            </dbPDZRecords>
+            <dbStatus><dbStatusCode>0000</dbStatusCode><dbStatusMessage>OK</dbStatusMessage></dbStatus>
+          </PDZInfoResponse>");
+      var record = pdz.dbPDZRecords.dbPDZRecord.Single();
+      Assert.Equal("abc1234", record.PDZPayer);
+      Assert.Null(record.PDZRecip);
+      Assert.Equal(new DateTime(2026, 12, 31), record.PDZExpire);
+      Assert.Equal("3", record.PDZCnt);
+    }
+
+    [Fact]
     public void NilResultsParseToNull()
     {
       var response = IsdsXml.Read<tFindDBOuput2>(
