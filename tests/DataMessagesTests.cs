@@ -71,6 +71,34 @@ namespace Telvovio.Ids2.Interface.Tests
     }
 
     [Fact]
+    public void DeliveryInfoParsesWithItsEvents()
+    {
+      var output = IsdsXml.Read<tDeliveryMessageOutput>(
+        @"<GetDeliveryInfoResponse xmlns='http://isds.czechpoint.cz/v20'>
+            <dmDelivery>
+              <dmDm><dmID>123456</dmID><dbIDSender>xyz9876</dbIDSender><dmSender>Jan Novák</dmSender><dmSenderAddress>Husova 1</dmSenderAddress>
+                <dmSenderType>40</dmSenderType><dmRecipient>Město Kolín</dmRecipient><dmRecipientAddress>Karlovo nám. 78</dmRecipientAddress>
+                <dmAnnotation>Stížnost</dmAnnotation></dmDm>
+              <dmHash algorithm='SHA-256'>AAEC</dmHash><dmQTimestamp>BQY=</dmQTimestamp>
+              <dmDeliveryTime>2026-01-05T10:00:00</dmDeliveryTime><dmAcceptanceTime>2026-01-05T12:00:00</dmAcceptanceTime>
+              <dmMessageStatus>6</dmMessageStatus>
+              <dmEvents>
+                <dmEvent><dmEventTime>2026-01-05T10:00:00</dmEventTime><dmEventDescr>EV0: Zpráva byla podána.</dmEventDescr></dmEvent>
+                <dmEvent><dmEventTime>2026-01-05T12:00:00</dmEventTime><dmEventDescr>EV4: Zpráva byla doručena přihlášením.</dmEventDescr></dmEvent>
+              </dmEvents>
+            </dmDelivery>
+            <dmStatus><dmStatusCode>0000</dmStatusCode><dmStatusMessage>OK</dmStatusMessage></dmStatus>
+          </GetDeliveryInfoResponse>");
+
+      var delivery = output.dmDelivery;
+      Assert.Equal("Stížnost", delivery.dmDm.dmAnnotation);
+      Assert.Equal(new byte[] { 5, 6 }, delivery.dmQTimestamp);
+      Assert.Equal(2, delivery.dmEvents.Length);
+      Assert.StartsWith("EV4", delivery.dmEvents[1].dmEventDescr);
+      Assert.Equal(new DateTime(2026, 1, 5, 12, 0, 0), delivery.dmEvents[1].dmEventTime);
+    }
+
+    [Fact]
     public void ListOfReceivedMessagesParsesEachRecord()
     {
       var output = IsdsXml.Read<tListOfMessOutput>(
