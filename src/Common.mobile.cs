@@ -438,7 +438,7 @@ namespace Telvovio.Ids2.Interface
 
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      return this.ToString().ToUpper().GetHashCode();
     }
 
     public override string ToString()

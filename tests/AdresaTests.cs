@@ -60,6 +60,8 @@ namespace Telvovio.Ids2.Interface.Tests
       other.Obec = "KOLÍN";
       other.Poznamka = "jiná";
       Assert.True(Full().Equals(other));
+      Assert.Equal(Full().GetHashCode(), other.GetHashCode());
+      Assert.Single(new System.Collections.Generic.HashSet<Adresa> { Full(), other });
 
       other.Psc = "28003";
       Assert.False(Full().Equals(other));
