@@ -209,15 +209,12 @@ namespace Telvovio.Ids2.Interface
 
       try
       {
-        IGCookieDelegateDataObject returnObject = null;
         using (MemoryStream ms = new MemoryStream(Convert.FromBase64String(serializedObject)))
         {
           BinaryFormatter bf = new BinaryFormatter();
           bf.Binder = new CookieDataBinder();
-          returnObject = (IGCookieDelegateDataObject)bf.Deserialize(ms);
+          return (IGCookieDelegateDataObject)bf.Deserialize(ms);
         }
-
-        return returnObject;
       }
       catch (Exception)
       {
